@@ -38,8 +38,8 @@ namespace RhinoCodePlatform.Rhino3D.Projects.Plugin
       // Initialize runs before RunCode on every invocation, so the runner must be ready even when
       // this is the first command used in the session.
       ProjectPlugin.Initialize();
-      // CommandId is what RunCode receives alongside the command, so it must stay identical to the
-      // Guid on line 22; changing one without the other sends this command to different code.
+      // CommandId is what RunCode receives alongside the command, so it must stay the Guid above;
+      // changing it sends this command to different code.
       return ProjectPlugin.RunCode(this, CommandId, doc, mode);
     }
   }
@@ -139,7 +139,7 @@ namespace RhinoCodePlatform.Rhino3D.Projects.Plugin
 
     protected override string CommandContextHelpUrl => "";
     /// <summary>
-    /// Same delegation; the Guid on line 110 routes it to its own code.
+    /// Same delegation; the CommandId Guid above routes it to its own code.
     /// </summary>
     protected override Result RunCommand(RhinoDoc doc, RunMode mode)
     {
@@ -164,7 +164,7 @@ namespace RhinoCodePlatform.Rhino3D.Projects.Plugin
 
     protected override string CommandContextHelpUrl => "";
     /// <summary>
-    /// Same delegation, routed by the Guid on line 132.
+    /// Same delegation, routed by the CommandId Guid above.
     /// </summary>
     protected override Result RunCommand(RhinoDoc doc, RunMode mode)
     {
@@ -189,7 +189,7 @@ namespace RhinoCodePlatform.Rhino3D.Projects.Plugin
 
     protected override string CommandContextHelpUrl => "";
     /// <summary>
-    /// Same delegation, routed by the Guid on line 154.
+    /// Same delegation, routed by the CommandId Guid above.
     /// </summary>
     protected override Result RunCommand(RhinoDoc doc, RunMode mode)
     {
@@ -214,7 +214,7 @@ namespace RhinoCodePlatform.Rhino3D.Projects.Plugin
 
     protected override string CommandContextHelpUrl => "";
     /// <summary>
-    /// Same delegation, routed by the Guid on line 176.
+    /// Same delegation, routed by the CommandId Guid above.
     /// </summary>
     protected override Result RunCommand(RhinoDoc doc, RunMode mode)
     {
