@@ -1,7 +1,6 @@
 using Rhino;
 using Rhino.Commands;
 using System;
-using System.Linq;
 
 namespace RhinoCodePlatform.Rhino3D.Projects.Plugin
 {
